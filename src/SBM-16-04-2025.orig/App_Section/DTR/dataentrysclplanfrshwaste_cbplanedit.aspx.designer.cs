@@ -7,6 +7,181 @@ namespace ASP
         
         #line hidden
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public dataentrysclplanfrshwaste_cbplanedit_aspx() {
+            ((global::sbm.dataentrysclplanfrshwaste_cbplanedit)(this)).AppRelativeVirtualPath = "~/App_Section/DTR/dataentrysclplanfrshwaste_cbplanedit.aspx";
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control1() {
+            
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+
+<!DOCTYPE html>
+
+<html xmlns=""http://www.w3.org/1999/xhtml"">
+");
+            
+            object[] @__o = new object[5];
+            @__o[0] = @__ctrl;
+            @__o[2] = 178;
+            @__o[3] = 65;
+            @__o[4] = true;
+            this.@__PageInspector_SetTraceData(@__o);
+            
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlTitle __BuildControl__control3() {
+            
+            global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTitle();
+            
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Data Updation - Scale up Plan for Fresh Waste - Capacity Building"));
+            
+            object[] @__o = new object[5];
+            @__o[0] = @__ctrl;
+            @__o[2] = 271;
+            @__o[3] = 80;
+            @__o[4] = false;
+            this.@__PageInspector_SetTraceData(@__o);
+            
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control4() {
+            
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+    <script type=""text/javascript"">
+        function busyFunc() {
+            document.body.style.cursor = 'wait';
+            return true;
+        }
+    </script>
+");
+            
+            object[] @__o = new object[5];
+            @__o[0] = @__ctrl;
+            @__o[2] = 351;
+            @__o[3] = 158;
+            @__o[4] = true;
+            this.@__PageInspector_SetTraceData(@__o);
+            
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlHead __BuildControl__control2() {
+            
+            global::System.Web.UI.HtmlControls.HtmlHead @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlHead("head");
+            
+            global::System.Web.UI.HtmlControls.HtmlTitle @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control3();
+
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+
+            @__parser.AddParsedSubObject(@__ctrl1);
+
+            global::System.Web.UI.LiteralControl @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control4();
+            @__parser.AddParsedSubObject(@__ctrl2);
+            
+            object[] @__o = new object[5];
+            @__o[0] = @__ctrl;
+            @__o[2] = 243;
+            @__o[3] = 273;
+            @__o[4] = false;
+            this.@__PageInspector_SetTraceData(@__o);
+            
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control5() {
+            
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+<body>
+    ");
+            
+            object[] @__o = new object[5];
+            @__o[0] = @__ctrl;
+            @__o[2] = 516;
+            @__o[3] = 14;
+            @__o[4] = true;
+            this.@__PageInspector_SetTraceData(@__o);
+            
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control6() {
+            
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+        ");
+            
+            object[] @__o = new object[5];
+            @__o[0] = @__ctrl;
+            @__o[2] = 556;
+            @__o[3] = 10;
+            @__o[4] = true;
+            this.@__PageInspector_SetTraceData(@__o);
+            
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.ScriptManager __BuildControlScriptManager1() {
+            
+            global::System.Web.UI.ScriptManager @__ctrl;
+            @__ctrl = new global::System.Web.UI.ScriptManager();
+            this.ScriptManager1 = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "ScriptManager1";
+            
+            object[] @__o = new object[5];
+            @__o[0] = @__ctrl;
+            @__o[2] = 566;
+            @__o[3] = 69;
+            @__o[4] = false;
+            this.@__PageInspector_SetTraceData(@__o);
+            
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control7() {
+            
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+	<div class=""left-side-bar"">
+		<div class=""menu-block customscroll"">
+			<div class=""sidebar-menu"">
+				<ul id=""accordion-menu"">
+					<li class=""dropdown"">
+						<a href=""javascript:;"" class=""dropdown-toggle"">
+							<span class=""micon dw dw-analytics-21""></span><span class=""mtext"">Reports</span>
+						</a>
+						<ul class=""submenu"">
+							<li>");
+            
+            object[] @__o = new object[5];
+            @__o[0] = @__ctrl;
+            @__o[2] = 28022;
+            @__o[3] = 305;
+            @__o[4] = true;
+            this.@__PageInspector_SetTraceData(@__o);
+            
+            return @__ctrl;
+        }
+                [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control202() {
             
             global::System.Web.UI.LiteralControl @__ctrl;
@@ -918,6 +1093,240 @@ namespace ASP
             this.@__PageInspector_SetTraceData(@__o);
             
             return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control239() {
+            
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                                <div style=""width: 100%; text-align: center; font-size: 10pt; margin-top: 5px; margin-bottom: 5px;"">
+                                    <center>
+                                    ");
+            
+            object[] @__o = new object[5];
+            @__o[0] = @__ctrl;
+            @__o[2] = 40525;
+            @__o[3] = 227;
+            @__o[4] = true;
+            this.@__PageInspector_SetTraceData(@__o);
+            
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.WebControls.Button __BuildControlbtnSave() {
+            
+            global::System.Web.UI.WebControls.Button @__ctrl;
+            @__ctrl = new global::System.Web.UI.WebControls.Button();
+            this.btnSave = @__ctrl;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "btnSave";
+            @__ctrl.Text = "Save";
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 120px; height: 30px; font-size: 10pt; position: relative; float: center; font-weight: 600; border: transparent; margin-top: 10px; top: 0px; left: 0px;");
+            @__ctrl.Click -= new System.EventHandler(this.btnSave_Click);
+            @__ctrl.Click += new System.EventHandler(this.btnSave_Click);
+            
+            object[] @__o = new object[5];
+            @__o[0] = @__ctrl;
+            @__o[2] = 40752;
+            @__o[3] = 361;
+            @__o[4] = false;
+            this.@__PageInspector_SetTraceData(@__o);
+            
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control240() {
+            
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+                                    </center>
+                                </div>
+		</div>
+	</div>
+    ");
+            
+            object[] @__o = new object[5];
+            @__o[0] = @__ctrl;
+            @__o[2] = 41113;
+            @__o[3] = 123;
+            @__o[4] = true;
+            this.@__PageInspector_SetTraceData(@__o);
+            
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.HtmlControls.HtmlForm __BuildControlform1() {
+            
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl;
+            @__ctrl = new global::System.Web.UI.HtmlControls.HtmlForm();
+            this.form1 = @__ctrl;
+            @__ctrl.ID = "form1";
+            
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control6();
+
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+
+            @__parser.AddParsedSubObject(@__ctrl1);
+
+            global::System.Web.UI.ScriptManager @__ctrl2;
+            @__ctrl2 = this.__BuildControlScriptManager1();
+            @__parser.AddParsedSubObject(@__ctrl2);
+
+            global::System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control7();
+            @__parser.AddParsedSubObject(@__ctrl3);
+
+            global::System.Web.UI.HtmlControls.HtmlAnchor @__ctrl4;
+            @__ctrl4 = this.__BuildControlA923();
+            @__parser.AddParsedSubObject(@__ctrl4);
+
+            global::System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control203();
+            @__parser.AddParsedSubObject(@__ctrl5);
+
+            global::System.Web.UI.LiteralControl @__ctrl6;
+            @__ctrl6 = this.__BuildControl__control204();
+            @__parser.AddParsedSubObject(@__ctrl6);
+
+            global::System.Web.UI.UpdatePanel @__ctrl7;
+            @__ctrl7 = this.__BuildControlUpdatePanel4();
+            @__parser.AddParsedSubObject(@__ctrl7);
+
+            global::System.Web.UI.LiteralControl @__ctrl8;
+            @__ctrl8 = this.__BuildControl__control224();
+            @__parser.AddParsedSubObject(@__ctrl8);
+
+            global::System.Web.UI.WebControls.Button @__ctrl9;
+            @__ctrl9 = this.__BuildControlbtnShow();
+            @__parser.AddParsedSubObject(@__ctrl9);
+
+            global::System.Web.UI.LiteralControl @__ctrl10;
+            @__ctrl10 = this.__BuildControl__control225();
+            @__parser.AddParsedSubObject(@__ctrl10);
+
+            global::System.Web.UI.LiteralControl @__ctrl11;
+            @__ctrl11 = this.__BuildControl__control226();
+            @__parser.AddParsedSubObject(@__ctrl11);
+
+            global::System.Web.UI.UpdatePanel @__ctrl12;
+            @__ctrl12 = this.__BuildControlUpdatePanel1();
+            @__parser.AddParsedSubObject(@__ctrl12);
+
+            global::System.Web.UI.LiteralControl @__ctrl13;
+            @__ctrl13 = this.__BuildControl__control235();
+            @__parser.AddParsedSubObject(@__ctrl13);
+
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl14;
+            @__ctrl14 = this.__BuildControlHidden1();
+            @__parser.AddParsedSubObject(@__ctrl14);
+
+            global::System.Web.UI.LiteralControl @__ctrl15;
+            @__ctrl15 = this.__BuildControl__control236();
+            @__parser.AddParsedSubObject(@__ctrl15);
+
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl16;
+            @__ctrl16 = this.__BuildControlHidden2();
+            @__parser.AddParsedSubObject(@__ctrl16);
+
+            global::System.Web.UI.LiteralControl @__ctrl17;
+            @__ctrl17 = this.__BuildControl__control237();
+            @__parser.AddParsedSubObject(@__ctrl17);
+
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl18;
+            @__ctrl18 = this.__BuildControlHidden3();
+            @__parser.AddParsedSubObject(@__ctrl18);
+
+            global::System.Web.UI.LiteralControl @__ctrl19;
+            @__ctrl19 = this.__BuildControl__control238();
+            @__parser.AddParsedSubObject(@__ctrl19);
+
+            global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl20;
+            @__ctrl20 = this.__BuildControlHidden4();
+            @__parser.AddParsedSubObject(@__ctrl20);
+
+            global::System.Web.UI.LiteralControl @__ctrl21;
+            @__ctrl21 = this.__BuildControl__control239();
+            @__parser.AddParsedSubObject(@__ctrl21);
+
+            global::System.Web.UI.WebControls.Button @__ctrl22;
+            @__ctrl22 = this.__BuildControlbtnSave();
+            @__parser.AddParsedSubObject(@__ctrl22);
+
+            global::System.Web.UI.LiteralControl @__ctrl23;
+            @__ctrl23 = this.__BuildControl__control240();
+            @__parser.AddParsedSubObject(@__ctrl23);
+            
+            object[] @__o = new object[5];
+            @__o[0] = @__ctrl;
+            @__o[2] = 530;
+            @__o[3] = 40713;
+            @__o[4] = false;
+            this.@__PageInspector_SetTraceData(@__o);
+            
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Web.UI.LiteralControl __BuildControl__control241() {
+            
+            global::System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new global::System.Web.UI.LiteralControl(@"
+</body>
+</html>
+");
+            
+            object[] @__o = new object[5];
+            @__o[0] = @__ctrl;
+            @__o[2] = 41243;
+            @__o[3] = 18;
+            @__o[4] = true;
+            this.@__PageInspector_SetTraceData(@__o);
+            
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__BuildControlTree(dataentrysclplanfrshwaste_cbplanedit_aspx @__ctrl) {
+            
+            global::System.Web.UI.LiteralControl @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control1();
+
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+
+            @__parser.AddParsedSubObject(@__ctrl1);
+
+            global::System.Web.UI.HtmlControls.HtmlHead @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control2();
+            @__parser.AddParsedSubObject(@__ctrl2);
+
+            global::System.Web.UI.LiteralControl @__ctrl3;
+            @__ctrl3 = this.__BuildControl__control5();
+            @__parser.AddParsedSubObject(@__ctrl3);
+
+            global::System.Web.UI.HtmlControls.HtmlForm @__ctrl4;
+            @__ctrl4 = this.__BuildControlform1();
+            @__parser.AddParsedSubObject(@__ctrl4);
+
+            global::System.Web.UI.LiteralControl @__ctrl5;
+            @__ctrl5 = this.__BuildControl__control241();
+            @__parser.AddParsedSubObject(@__ctrl5);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
+        }
+        
+        // Stand-in: the compiler feeds these trace data to Visual Studio's Page Inspector,
+        // a tool that is not here, so they are dropped.
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void @__PageInspector_SetTraceData(object[] @__o) {
         }
     }
 }

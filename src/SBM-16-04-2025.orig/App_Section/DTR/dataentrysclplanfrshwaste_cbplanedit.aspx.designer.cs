@@ -181,7 +181,8 @@ namespace ASP
             
             return @__ctrl;
         }
-                [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.LiteralControl __BuildControl__control202() {
             
             global::System.Web.UI.LiteralControl @__ctrl;
